@@ -27,10 +27,9 @@ namespace SSISBulkExportTask100
 
         public static object DeSerializeFromXmlString(Type typeToDeserialize, string xmlString)
         {
-            // Null or empty input gives a plain object, not an instance of typeToDeserialize, so a
-            // caller's cast to that type throws.
+            // Null or empty input, as SerializeToXmlString gives for null, comes back as null.
             if (string.IsNullOrEmpty(xmlString))
-                return new object();
+                return null;
             var bytes = Encoding.UTF8.GetBytes(xmlString);
             object objectToDeserialize;
 

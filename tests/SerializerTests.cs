@@ -26,10 +26,11 @@ namespace SSISBulkExportTask100
         }
 
         [Fact]
-        public void NullAndEmptyGiveEmptyStringAndPlainObject()
+        public void NullComesBackAsNull()
         {
-            Assert.Equal(string.Empty, Serializer.SerializeToXmlString(null));
-            Assert.Equal(typeof(object), Serializer.DeSerializeFromXmlString(typeof(Item), "").GetType());
+            var xml = Serializer.SerializeToXmlString(null);
+            Assert.Equal(string.Empty, xml);
+            Assert.Null((Item)Serializer.DeSerializeFromXmlString(typeof(Item), xml));
         }
     }
 }
